@@ -25,7 +25,7 @@ namespace ProxyDriver
         ///     Gets the driver version in format: 4 part string [Major.Minor.Build.Revision], i.e.,
         ///     1.0.0.23156
         /// </summary>
-        public string Version => ProductInfo.AssemblyVersion;
+        public string Version => ProductInfo.BuildVersion;
 
         /// <summary>
         ///     Gets the copyright messages.

@@ -28,7 +28,7 @@ namespace Tests
             var info = (IDriverInformation)Activator.CreateInstance(type, true);
             Assert.Equal(new Guid("4D1F58E5-40D7-412D-A522-BDC80C26975D"), info.UniqueId);
             Assert.Equal("C++ Brimeto M3 Proxy Driver", info.DisplayName);
-            Assert.Equal("2018.0.0.0", info.Version);
+            Assert.Equal("2018.0.153.16647", info.Version);
             Assert.Equal("Copyright (c) 2016, Brimeto Inc.", info.Copyright);
             Assert.Equal("BrimetoM3", info.LicenseName);
         }
